@@ -38,15 +38,14 @@ namespace UnityEngine {
 			get { return !destroyed && !gameObject.destroyed; }
 		}
 
-		internal void Call (string method) {
+		internal object Call (string method) {
 			MethodInfo info = GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			if (info != null)
-				info.Invoke (this, null);
+			return info == null ? null : info.Invoke (this, null);
 		}
 
 		// Runs at once up to the first yield; each yield waits for the next frame.
 		public void StartCoroutine (string methodName) {
-			var routine = (IEnumerator)GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);
+			var routine = (IEnumerator)Call (methodName);
 			if (routine.MoveNext ())
 				Engine.coroutines.Add (Tuple.Create (this, routine));
 		}
