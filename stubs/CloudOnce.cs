@@ -1,9 +1,9 @@
-// Stand-in for the CloudOnce plug-in (Pribetor.CloudOnce.Internal, .CloudPrefs). The game services
+// Stand-in for the CloudOnce plug-in (CloudOnce.Internal, .CloudPrefs). The game services
 // behind it are not rebuilt: an achievement only keeps its IDs, and a cloud int is kept locally in
 // PlayerPrefs under its key.
 using UnityEngine;
 
-namespace Pribetor.CloudOnce.Internal {
+namespace CloudOnce.Internal {
 	public class UnifiedAchievement {
 		public string InternalId { get; private set; }
 		public string PlatformId { get; private set; }
@@ -15,7 +15,7 @@ namespace Pribetor.CloudOnce.Internal {
 	}
 }
 
-namespace Pribetor.CloudOnce.CloudPrefs {
+namespace CloudOnce.CloudPrefs {
 	public enum PersistenceType {
 		Latest
 	}

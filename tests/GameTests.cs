@@ -2,8 +2,8 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using I2.Loc;
-using Pribetor.CloudOnce;
-using Pribetor.CloudOnce.Internal;
+using CloudOnce;
+using CloudOnce.Internal;
 using Xunit;
 
 // The engine's state is static, so these run one at a time.

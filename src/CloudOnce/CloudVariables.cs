@@ -1,4 +1,4 @@
-namespace Pribetor.CloudOnce
+namespace CloudOnce
 {
     using CloudPrefs;
 

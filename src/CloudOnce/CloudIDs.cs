@@ -1,4 +1,4 @@
-namespace Pribetor.CloudOnce
+namespace CloudOnce
 {
     /// <summary>
     /// This class contains the meta info for cloud achievements.
